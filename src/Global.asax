@@ -1,0 +1,1 @@
+<%@ Application Inherits="ChartSample1.MvcApplication" %>
