@@ -21,11 +21,10 @@ namespace ChartSample1.Controllers
                 new ExcelData{Month = "Feb", ProductName = "Product 3", Value= 15},
             };
 
-           // GroupBy keeps first-seen order, so the view gets three groups, Product 1 to 3, each
-           // holding its Jan and Feb rows in list order, e.g. Product 3 has 10 then 15.
-           var q =  data.GroupBy(p => p.ProductName);
+            // GroupBy keeps first-seen order, so the view gets three groups, Product 1 to 3, each
+            // holding its Jan and Feb rows in list order, e.g. Product 3 has 10 then 15.
             // The model is an IEnumerable of IGrouping keyed by product name.
-            return View(q);
+            return View(data.GroupBy(p => p.ProductName));
         }
 
         public ActionResult About()
